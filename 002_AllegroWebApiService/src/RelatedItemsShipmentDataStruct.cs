@@ -1,0 +1,31 @@
+namespace AllegroWebApi.Service {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Xml.Schema;
+    using System.Xml;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:AllegroWebApi")]
+    public class RelatedItemsShipmentDataStruct {
+        
+        private SellerShipmentDataStruct[] sellershipmentdataField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute("seller-shipment-data")]
+        public SellerShipmentDataStruct[] sellershipmentdata {
+            get {
+                return this.sellershipmentdataField;
+            }
+            set {
+                this.sellershipmentdataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace SendMail
+{
+    enum LogLevel
+    {
+        Info    = 0,
+        Message = 1,
+        Error   = 2,
+    }
+}
