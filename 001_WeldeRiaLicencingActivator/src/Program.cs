@@ -10,7 +10,7 @@ namespace WeldeRia.Licencing.Activator
         private const int ERROR_SUCCESS = 0;
         private const int ERROR_GENERIC = 1;
         private const int ERROR_INVALID_DATA = 13;
-        private const string SERVER = "https://activation.vendor.example";
+        private static readonly string SERVER = Environment.GetEnvironmentVariable("ACTIVATION_SERVER") ?? "https://activation.vendor.example";
 
         private static void Main(string[] args)
         {

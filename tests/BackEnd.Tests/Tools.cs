@@ -1,0 +1,95 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace BackEnd.Tests
+{
+    // Runs the parts' programs and the stand-ins as separate processes, as their users do.
+    public static class Tools
+    {
+        public static readonly string Root = FindRoot();
+
+        static string FindRoot()
+        {
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            while(!File.Exists(Path.Combine(dir, "BackEnd.sln")))
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+
+        public static string TempDir()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "backend-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint) listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        // Runs a .NET Framework program of the build under mono, with MONO_IOMAP=all; returns its exit code.
+        public static int RunMono(string exe, string workDir, Action<ProcessStartInfo> setup, params string[] args)
+        {
+            var info = new ProcessStartInfo("mono", Quote(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe)) + " " + string.Join(" ", Array.ConvertAll(args, Quote)))
+            {
+                UseShellExecute = false, WorkingDirectory = workDir, RedirectStandardOutput = true, RedirectStandardError = true
+            };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            setup?.Invoke(info);
+            using(var process = Process.Start(info))
+            {
+                process.StandardOutput.ReadToEndAsync();
+                process.StandardError.ReadToEndAsync();
+                if(!process.WaitForExit(120000))
+                {
+                    process.Kill();
+                    throw new TimeoutException(info.FileName + " " + info.Arguments);
+                }
+                return process.ExitCode;
+            }
+        }
+
+        static string Quote(string arg) => "\"" + arg + "\"";
+
+        // Starts a stand-in of stubs/ (built beside the tests) with its arguments and waits until its port answers.
+        public static Process StartStub(string name, int port, params string[] args)
+        {
+            var dll = Path.Combine(Root, "stubs", name, "bin", "Debug", "net10.0", name + ".dll");
+            var info = new ProcessStartInfo("dotnet", Quote(dll) + " " + string.Join(" ", Array.ConvertAll(args, Quote)))
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+            };
+            var process = Process.Start(info);
+            process.StandardOutput.ReadToEndAsync();
+            process.StandardError.ReadToEndAsync();
+            for(int i = 0; i < 300; i++)
+            {
+                try
+                {
+                    using(var client = new TcpClient())
+                    {
+                        client.Connect(IPAddress.Loopback, port);
+                        return process;
+                    }
+                }
+                catch(SocketException)
+                {
+                    if(process.HasExited)
+                        throw new Exception(name + " exited with " + process.ExitCode);
+                    Thread.Sleep(100);
+                }
+            }
+            process.Kill();
+            throw new TimeoutException(name + " did not start");
+        }
+    }
+}
