@@ -45,6 +45,11 @@ namespace BackEnd.Tests
             };
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
             setup?.Invoke(info);
+            return Run(info);
+        }
+
+        public static int Run(ProcessStartInfo info)
+        {
             using(var process = Process.Start(info))
             {
                 process.StandardOutput.ReadToEndAsync();

@@ -261,6 +261,14 @@ namespace WeldeRia.EDeklaracje.Ubd
 
             return body;
         }
+
+        /// <summary>
+        /// Sends a ready message on a new channel and returns the reply message.
+        /// </summary>
+        internal Message Exchange(Message message)
+        {
+            return _proxy.CreateChannel().Send(message);
+        }
         #endregion
 
         #region IDisposable Members
