@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Xunit;
 
 namespace BackEnd.Tests
 {
@@ -61,6 +62,18 @@ namespace BackEnd.Tests
                 }
                 return process.ExitCode;
             }
+        }
+
+        // Makes an RSA certificate with its private key (by openssl) and returns the .pfx file, password "test".
+        public static string MakeCertificate(string dir, string subject, string serialHex)
+        {
+            foreach(var command in new[]
+            {
+                "req -x509 -newkey rsa:2048 -nodes -days 2 -keyout key.pem -out cert.pem -subj \"" + subject + "\" -set_serial 0x" + serialHex,
+                "pkcs12 -export -out cert.pfx -inkey key.pem -in cert.pem -passout pass:test -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1"
+            })
+                Assert.Equal(0, Run(new ProcessStartInfo("openssl", command) { UseShellExecute = false, WorkingDirectory = dir, RedirectStandardOutput = true, RedirectStandardError = true }));
+            return Path.Combine(dir, "cert.pfx");
         }
 
         static string Quote(string arg) => "\"" + arg + "\"";
