@@ -133,7 +133,7 @@ namespace XAdES
 			{
 				// The dialog appears only when no certificate was passed in. A No result means
 				// external signing; Cancel means the authorising-data path.
-				case SignMethod.Auto:
+				case SignMethod.Ask:
 					if (_certificate == null)
 					{
 						if (allowExternal)
@@ -184,7 +184,7 @@ namespace XAdES
 				fl_name = "";
 				fl_surname = "";
 				DateTime fl_bthDate;
-				fl_bthDate = new DateTime();
+				fl_bthDate = DateTime.Today;
 				string fl_amount = "";
 				bool prefNIP = true;
 

@@ -73,6 +73,11 @@ namespace XAdES {
             // holding the signature.
             referenceElement.SetAttribute("URI",
                 xadesObject.idToDigest!="" ? "#"+xadesObject.idToDigest : "" );
+            // The signature then stands inside what is digested, so the reference leaves it out.
+            if(xadesObject.idToDigest==""){
+                AddXMLDSIGElement(AddXMLDSIGElement(referenceElement,"Transforms"),"Transform")
+                    .SetAttribute("Algorithm",SignedXml.XmlDsigEnvelopedSignatureTransformUrl);
+            }
 
             // The object gets its transform here, before it is hashed for DigestValue below.
             if(xadesObject.transform==null){
