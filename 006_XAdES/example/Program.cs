@@ -49,7 +49,7 @@ namespace XAdESExample
             }
 
             sign.SetContent(content);
-            XmlDocument signed = sign.SignDocument(Path.GetFileName(args[1]), "Dokument", "Signature", "SignedProperties", "SignatureValue",
+            XmlDocument signed = sign.SignDocument("do-podpisu-" + Path.GetFileName(args[0]), "Dokument", "Signature", "SignedProperties", "SignatureValue",
                 SignMethod.Ask, altSign, altSign, true, certificate, external);
             if (signed == null)
             {
