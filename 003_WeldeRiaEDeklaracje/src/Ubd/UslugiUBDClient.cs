@@ -256,7 +256,7 @@ namespace WeldeRia.EDeklaracje.Ubd
         {
             Message message = new UbdMessage<TRequest>(request);
             // A new channel is created for every call.
-            Message msg = _proxy.CreateChannel().Send(message);
+            Message msg = Exchange(message);
             TResponse body = msg.GetBody<TResponse>();
 
             return body;
