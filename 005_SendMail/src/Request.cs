@@ -187,7 +187,7 @@ namespace SendMail
          text = text.Replace("&#xD;", System.Convert.ToChar(0x0D).ToString());
          text = text.Replace("&quot;", "\"");
          text = text.Replace("&lt;", "<");
-         text = text.Replace("&rt;", ">");
+         text = text.Replace("&gt;", ">");
          text = text.Replace("&amp;", "&");
 
          return text;

@@ -73,7 +73,7 @@ namespace Limilabs.Mail
         public IFluentMail ReturnReceiptTo(MailBox address)
         {
             returnReceiptTo = address;
-            message.Headers["Return-Receipt-To"] = address.ToInternetAddress().ToString();
+            message.Headers["Return-Receipt-To"] = address.ToInternetAddress().ToString(true);
             return this;
         }
 

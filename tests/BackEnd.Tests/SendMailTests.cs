@@ -61,10 +61,10 @@ namespace BackEnd.Tests
             File.WriteAllText(Path.Combine(dir, "faktura.txt"), "zawartosc zalacznika");
             var result = Send(Request(
                 "login=\"biuro\" encodedPassword=\"" + EncodePassword("tajne!haslo") + "\" useTlsSsl=\"false\" validateSsl=\"true\" requestDeliveryNotification=\"true\" forceProtocol=\"\"",
-                "<from>biuro@firma.example</from><fromDisplay>Biuro Firmy</fromDisplay>" +
+                "<from>biuro@firma.example</from><fromDisplay>Biuro Łódź</fromDisplay>" +
                 "<to>jan@klient.example; anna@klient.example</to><toDisplay>Klient</toDisplay>" +
                 "<cc>kopia@firma.example</cc><ccDisplay>Kopia</ccDisplay><bcc>ukryta@firma.example</bcc>" +
-                "<subject>Faktura 1/2026</subject><body>Dzień dobry,&amp;#xA;w załączeniu faktura.</body><attach filename=\"faktura.txt\"/>"));
+                "<subject>Faktura 1/2026</subject><body>Dzień dobry,&amp;#xA;w załączeniu faktura a &amp;lt;b&amp;gt; c.</body><attach filename=\"faktura.txt\"/>"));
 
             Assert.Equal("Success", result.GetAttribute("status"));
             Assert.Contains("250 2.0.0 Ok: queued as 12345", result.InnerXml);
@@ -75,12 +75,15 @@ namespace BackEnd.Tests
                 Assert.Contains(sink.Recipients, rcpt => rcpt.Contains(address));
             Assert.Contains("Subject: Faktura 1/2026", sink.Data);
             Assert.Contains("To: Klient <jan@klient.example>, Klient <anna@klient.example>", sink.Data);
-            Assert.Contains("From: Biuro Firmy <biuro@firma.example>", sink.Data);
+            var from = sink.Data.Split('\n').First(line => line.StartsWith("From: ")).Substring(6).TrimEnd();
+            Assert.Equal("Biuro Łódź", ((MimeKit.MailboxAddress) MimeKit.InternetAddress.Parse(from)).Name);
             Assert.DoesNotContain("ukryta", sink.Data);
-            Assert.Contains("Dzień dobry,\nw załączeniu faktura.", sink.Data);
+            Assert.Contains("Dzień dobry,\nw załączeniu faktura a <b> c.", sink.Data);
             Assert.Contains("filename=faktura.txt", sink.Data);
             Assert.Contains("zawartosc zalacznika", sink.Data);
-            Assert.Contains("Disposition-Notification-To: Biuro Firmy <biuro@firma.example>", sink.Data);
+            var unfolded = sink.Data.Replace("\n\t", " ");
+            Assert.Contains("Disposition-Notification-To: " + from + "\n", unfolded);
+            Assert.Contains("Return-Receipt-To: " + from + "\n", unfolded);
         }
 
         [Fact]
