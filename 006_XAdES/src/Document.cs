@@ -106,8 +106,8 @@ namespace XAdES
 
             this.document = new XmlDocument();
             MemoryStream ms = (MemoryStream)canonical.GetOutput();
-            this.document.Load(ms);
             this.document.PreserveWhitespace = true;
+            this.document.Load(ms);
         }
 
         public void AppendToDocument(BaseDocument doc, XmlElement at = null)

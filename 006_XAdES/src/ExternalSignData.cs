@@ -65,6 +65,8 @@ namespace XAdES
         public void Load(string signedFile)
         {
             XmlDocument doc = new XmlDocument();
+            doc.PreserveWhitespace = true;
+            this.SignedFile = signedFile;
 
             XmlTextReader reader = new XmlTextReader(signedFile);
             reader.XmlResolver = null;

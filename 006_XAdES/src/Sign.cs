@@ -173,6 +173,9 @@ namespace XAdES
 				case SignMethod.ForceExternal:
 					signedWithExternal = true;
 					return SignWithExternal(defaultFileName, pureExternal);
+				case SignMethod.ForceData:
+					useDialog = true;
+					break;
 			}
 
 			if (useDialog)

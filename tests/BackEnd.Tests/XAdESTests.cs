@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Numerics;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
@@ -85,6 +86,30 @@ namespace BackEnd.Tests
             var signature = CheckedSignature(signed);
             Assert.Equal("Deklaracja", signed.DocumentElement.LocalName);
             Assert.Same(signed.DocumentElement, signature.ParentNode);
+        }
+
+        // Signed outside in place: the metadata file is the signed file, kept after Dispose, and its
+        // content's whitespace survives the load and a Save.
+        [Fact]
+        public void ExternallySignedMetadataFileIsKeptAndChecks()
+        {
+            var file = Path.Combine(Tools.TempDir(), "do-podpisu.xml");
+            var content = new XmlDocument { PreserveWhitespace = true };
+            content.LoadXml("<Deklaracja>\n  <Kwota>100</Kwota>\n</Deklaracja>");
+            XmlDocument loaded;
+            using (var external = new ExternalSignData(file, content, false))
+            {
+                SignContent(sign => sign.SetContent(content)).Save(file);
+                external.Load(file);
+                loaded = external.SignedDocument;
+            }
+            Assert.True(File.Exists(file));
+            var saved = new MemoryStream();
+            loaded.Save(saved);
+            saved.Position = 0;
+            var reloaded = new XmlDocument { PreserveWhitespace = true };
+            reloaded.Load(saved);
+            CheckedSignature(reloaded);
         }
 
         [Fact]
