@@ -102,6 +102,32 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SellingDictionariesAndRelatedItemsFollowTheRequest()
+        {
+            Assert.Equal(new[] { "za sztukę", "za komplet" }, service.doGetShipmentPriceTypes(1, WebApiKey).Select(type => type.shipmentpricetypename));
+            Assert.Equal("za kus", service.doGetShipmentPriceTypes(56, WebApiKey).Single().shipmentpricetypename);
+
+            var fields = service.doGetSellFormFieldsExt(1, VersionKey, WebApiKey, out long verKey, out string verStr);
+            Assert.Equal(new[] { 1, 8, 20625, 20740 }, fields.Select(field => field.sellformid));
+            Assert.Equal("1000000.00", fields[1].sellmaxvalue);
+            Assert.Equal((88301, "1.4.12"), (verKey, verStr));
+            Assert.Equal("Název předmětu", service.doGetSellFormFields(56, VersionKey, WebApiKey, out verKey, out _).Single().sellformtitle);
+            Assert.Equal(12007, verKey);
+            Assert.ThrowsAny<SoapException>(() => service.doGetSellFormFields(1, VersionKey, "zly-klucz", out _, out _));
+            var category = service.doGetSellFormFieldsForCategory(WebApiKey, 1, 1501);
+            Assert.Equal("Nowy|Używany", category.sellformfieldslist.Single().sellformdesc);
+            Assert.Equal(88301, category.sellformfieldsversionkey);
+
+            var related = service.doGetRelatedItems(session, new long[] { 7001, 8101 });
+            Assert.Equal(new long[] { 7001, 8101 }, related.relateditemsinfo.Select(item => item.itemid));
+            Assert.Equal(141.0f, related.relateditemsamount);
+            var shipment = service.doGetShipmentDataForRelatedItems(session, new long[] { 7002 }).sellershipmentdata.Single();
+            Assert.Equal(4242, shipment.sellerid);
+            Assert.Equal(new long[] { 7001 }, shipment.sellerpaymentinfo.shipmentpaymentinfononpza.Single().shipmentitemids);
+            Assert.Equal(15.0f, shipment.generaldeliverypaymentinfo.Single().shipmentamount);
+        }
+
+        [Fact]
         public void AccountViewsArePaged()
         {
             var page = service.doMyAccount2(session, "bid", 1, new long[0], 2);
