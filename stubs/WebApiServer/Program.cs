@@ -72,6 +72,8 @@ XElement? Value(string name, string type, JsonNode? value)
 
 long Now() => DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 JsonNode? Country(string id) => data["countries"]?[id] ?? throw new Fault("ERR_INVALID_COUNTRY", "Nieprawidłowy kod kraju: " + id);
+// Copies of the rows of a data array that pass the test.
+JsonNode[] Rows(JsonNode? rows, Func<JsonNode, bool> keep) => (rows?.AsArray() ?? []).Where(row => keep(row!)).Select(row => row!.DeepClone()).ToArray();
 JsonArray Page(JsonArray? rows, int offset, int size) => new(rows?.Skip(offset).Take(size).Select(row => row!.DeepClone()).ToArray() ?? []);
 
 string Login(bool passwordOk)
@@ -91,7 +93,7 @@ JsonNode[] Related(XElement request)
     if (ids.Attribute("href") is { } href)
         ids = request.Parent!.Elements().Single(element => "#" + (string?)element.Attribute("id") == href.Value);
     var wanted = ids.Elements().Select(id => long.Parse(id.Value)).ToHashSet();
-    return (data["related-items"]?.AsArray() ?? []).Where(item => wanted.Contains((long)item!["item-id"]!)).Select(item => item!.DeepClone()).ToArray();
+    return Rows(data["related-items"], item => wanted.Contains((long)item["item-id"]!));
 }
 
 XElement?[] LoggedIn(string session) =>
@@ -118,13 +120,13 @@ var operations = new Dictionary<string, Func<Func<string, string>, XElement, XEl
     ["doGetSellFormFieldsExt"] = (arg, request) => SellFormFields(Country(arg("country-code"))),
     ["doGetSellFormFieldsForCategory"] = (arg, request) => Country(arg("country-id")) is var country
         ? [Value("sell-form-fields-for-category", "SellFormFieldsForCategoryStruct", new JsonObject {
-            ["sell-form-fields-list"] = new JsonArray((country?["sell-form-fields"]?.AsArray() ?? []).Where(field => field!["sell-form-cat"]?.ToString() == arg("category-id")).Select(field => field!.DeepClone()).ToArray()),
+            ["sell-form-fields-list"] = new JsonArray(Rows(country?["sell-form-fields"], field => field["sell-form-cat"]?.ToString() == arg("category-id"))),
             ["sell-form-fields-version-key"] = country?["sell-form-ver-key"]?.DeepClone(), ["sell-form-fields-component-value"] = country?["sell-form-ver-str"]?.DeepClone() })] : [],
     ["doGetRelatedItems"] = (arg, request) => Related(request) is var items
         ? [Value("related-items", "RelatedItemsStruct", new JsonObject { ["related-items-info"] = new JsonArray(items), ["related-items-amount"] = items.Sum(item => (float)item["item-amount"]!) })] : [],
     ["doGetShipmentDataForRelatedItems"] = (arg, request) => Related(request).Select(item => item["item-seller-id"]!.ToString()).ToHashSet() is var sellers
         ? [Value("related-items-shipment-data", "RelatedItemsShipmentDataStruct", new JsonObject { ["seller-shipment-data"] = new JsonArray(
-            (data["seller-shipment-data"]?.AsArray() ?? []).Where(seller => sellers.Contains(seller!["seller-id"]!.ToString())).Select(seller => seller!.DeepClone()).ToArray()) })] : [],
+            Rows(data["seller-shipment-data"], seller => sellers.Contains(seller["seller-id"]!.ToString()))) })] : [],
     ["doGetStatesInfo"] = (arg, request) => [Value("states-info-array", "StateInfoStruct[]", Country(arg("country-code"))?["states"])],
     ["doGetSellRatingReasons"] = (arg, request) => [Value("sell-rating-info", "SellRatingInfoStruct[]", Country(arg("country-code"))?["sell-rating-reasons"])],
     ["doGetShopsTags"] = (arg, request) => [Value("shops-tags-count", "int", data["shops-tags"]?.AsArray().Count ?? 0), Value("shops-tags", "ShopsTagTypeStruct[]", data["shops-tags"])],
@@ -141,7 +143,7 @@ XElement?[] SellFormFields(JsonNode? country) =>
 
 // Rows of a journal after the starting point, at most 100.
 JsonArray After(string journal, string idField, string start) =>
-    new((data[journal]?.AsArray() ?? []).Where(row => (long)row![idField]! > long.Parse(start)).Take(100).Select(row => row!.DeepClone()).ToArray());
+    new(Rows(data[journal], row => (long)row[idField]! > long.Parse(start)).Take(100).ToArray());
 
 app.MapPost("/{**path}", async (HttpContext context) =>
 {
