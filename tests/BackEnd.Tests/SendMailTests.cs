@@ -123,7 +123,7 @@ namespace BackEnd.Tests
             sink.Silent = true;
             File.WriteAllText(Path.Combine(dir, "in.xml"), Request("", Mail));
             var closer = new Thread(() =>
-                Tools.Run(new ProcessStartInfo("xdotool", "search --sync --name \"^Wysy\" mousemove --window %1 310 85 click 1") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }));
+                Tools.Run(new ProcessStartInfo("xdotool", "search --sync --onlyvisible --name \"^Wysy\" mousemove --window %1 310 85 click 1") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }));
             closer.Start();
             Tools.RunMono("SendMail.exe", dir, null, Path.Combine(dir, "in.xml"), Path.Combine(dir, "out.xml"));
             closer.Join();
