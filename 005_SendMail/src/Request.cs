@@ -136,11 +136,11 @@ namespace SendMail
 
          RequestDeliveryNotification = ("true" == root.GetAttribute("requestDeliveryNotification"));
 
-         Timeout               = System.Convert.ToInt32(root.GetAttribute("timeout"));
+         Timeout               = ToInt32(root.GetAttribute("timeout"));
 
          parametersOK         &= ((ServerAddr != "") && (From != "") && (To != ""));
          if (parametersOK)
-            ServerPort         = System.Convert.ToInt32(serverPort);
+            ServerPort         = ToInt32(serverPort);
 
          response.Info("conf:");
          response.Info(" server: " + ServerAddr);
@@ -191,6 +191,17 @@ namespace SendMail
          text = text.Replace("&amp;", "&");
 
          return text;
+      }
+
+      /// <summary>
+      ///   Liczba z atrybutu; brak atrybutu lub niepoprawna wartość daje 0 (domyślny port, brak limitu czasu).
+      /// </summary>
+      /// <param name="text">Wartość atrybutu.</param>
+      /// <returns>int - odczytana liczba lub 0.</returns>
+      private static int ToInt32(string text)
+      {
+         int value;
+         return int.TryParse(text, out value) ? value : 0;
       }
       #endregion "Functions"
    }

@@ -48,6 +48,13 @@ namespace SendMail
                     bw.DoWork += bw_SendMail;
                     bw.RunWorkerCompleted += (object sender, RunWorkerCompletedEventArgs e) =>
                         {
+                            // An exception outside the worker's own try, such as a missing attachment.
+                            if (e.Error != null)
+                            {
+                                context.Response.Status = Status.Failed;
+                                context.Response.Error("Zwrócony błąd - " + e.Error.Message);
+                            }
+
                             // Wait until form is initialized.
                             if (waitFormMutex.WaitOne(250))
                             {
@@ -83,12 +90,13 @@ namespace SendMail
                                 if (waitForm != null)
                                 {
                                     // Show dialog
-                                    waitForm.ShowDialog(new Form()
+                                    using (var owner = new Form()
                                     {
                                         WindowState = FormWindowState.Maximized,
                                         TopMost = true,
                                         TopLevel = true
-                                    });
+                                    })
+                                        waitForm.ShowDialog(owner);
                                 }
                                 waitFormMutex.ReleaseMutex();
                             }

@@ -100,6 +100,7 @@ namespace BackEnd.Tests
         [InlineData("nieprawidłowa struktura pliku", "to nie jest xml")]
         [InlineData("nieprawidłowa struktura polecenia", "<otherCommand/>")]
         [InlineData("brak niezbędnych parametrów", "<sendMail serverAddr=\"127.0.0.1\" serverPort=\"25\" timeout=\"20\"><from>a@b.example</from><subject>s</subject><body>b</body></sendMail>")]
+        [InlineData("Zwrócony błąd", "<sendMail serverAddr=\"127.0.0.1\" serverPort=\"25\"><from>a@b.example</from><to>c@d.example</to><subject>s</subject><body>b</body><attach filename=\"brak.txt\"/></sendMail>")]
         public void BadRequestFailsWithoutConnecting(string error, string inXml)
         {
             var result = Send(inXml);
