@@ -47,6 +47,10 @@ namespace WeldeRia.EDeklaracje
                     rootOut.SetAttribute("error", "xml file error - gateService missing : " + (xmlDocumentIn.DocumentElement != null ? xmlDocumentIn.DocumentElement.Name : fileNameIn));
                     return result;
                 }
+                finally
+                {
+                    reader.Close();
+                }
 
                 XmlElement root = xmlDocumentIn.DocumentElement;
 
