@@ -31,8 +31,8 @@ namespace XAdES
             XmlDocument doc = new XmlDocument();
             using (MemoryStream ms = (MemoryStream)canonical.GetOutput())
             {
-                doc.Load(ms);
                 doc.PreserveWhitespace = true;
+                doc.Load(ms);
                 doc.Save(metaDataFile);
             }
         }
@@ -79,6 +79,10 @@ namespace XAdES
             {
                 Log.Add(ex, null);
                 doc = null;
+            }
+            finally
+            {
+                reader.Close();
             }
         }
     }

@@ -55,9 +55,9 @@ namespace XAdES
 
 		void StoreSelectedCertificate()
 		{
-			// Assumes one row is selected; with an empty selection SelectedIndices[0] throws. The
-			// null case is the placeholder row shown when the store has no usable certificate.
-			SelectedCertificate = Certificates[CertificateList.SelectedIndices[0]];
+			// Null with an empty selection, or for the placeholder row shown when the store has no
+			// usable certificate.
+			SelectedCertificate = CertificateList.SelectedIndices.Count > 0 ? Certificates[CertificateList.SelectedIndices[0]] : null;
 
 			if (SelectedCertificate != null)
 			{
@@ -101,7 +101,7 @@ namespace XAdES
 			AllCertificates = AllCertificatesCheckBox.Checked;
 			// Remembered before refilling, because FillWithCertificates replaces both the list and
 			// the rows.
-			X509Certificate2 prevSelected = Certificates[CertificateList.SelectedIndices[0]];
+			X509Certificate2 prevSelected = CertificateList.SelectedIndices.Count > 0 ? Certificates[CertificateList.SelectedIndices[0]] : null;
 
 			FillWithCertificates();
 
@@ -173,7 +173,7 @@ namespace XAdES
 					friendlyName = cert.FriendlyName;
 					if (friendlyName == "")
 					{
-						friendlyName = cert.GetNameInfo(X509NameType.SimpleName, true);
+						friendlyName = cert.GetNameInfo(X509NameType.SimpleName, false);
 					}
 
 					X500DistinguishedName distinguishedName = new X500DistinguishedName(cert.SubjectName);
@@ -231,7 +231,7 @@ namespace XAdES
 
 		void ShowCert_Click(object sender, EventArgs e)
 		{
-			if (Certificates[CertificateList.SelectedIndices[0]] != null)
+			if (CertificateList.SelectedIndices.Count > 0 && Certificates[CertificateList.SelectedIndices[0]] != null)
 				X509Certificate2UI.DisplayCertificate(Certificates[CertificateList.SelectedIndices[0]], CertificateList.Handle);
 		}
 

@@ -105,8 +105,10 @@ namespace XAdES {
             inputAsString = inputXmlDoc.OuterXml;
             // The key runs from the marker up to "</Hash". For <HashValue
             // algorithm="SHA-256">abc=</HashValue> it is: HashValue algorithm="SHA-256">abc=
-            inputHash = inputAsString.Substring(inputAsString.IndexOf("HashValue algorithm=\"SHA-256\""));
-            inputHash = inputHash.Substring(0, inputHash.IndexOf("</Hash"));
+            // Without the marker or the closing tag the key stays empty and no file matches.
+            int hashStart = inputAsString.IndexOf("HashValue algorithm=\"SHA-256\"");
+            inputHash = hashStart >= 0 ? inputAsString.Substring(hashStart) : "";
+            inputHash = inputHash.Substring(0, Math.Max(0, inputHash.IndexOf("</Hash")));
 
             Log.Add("file watcher init");
             Log.Add("inputAsString: " + inputAsString);
@@ -125,10 +127,15 @@ namespace XAdES {
 
         /// <summary>
         /// Any failure, such as a missing folder, is logged and that folder is simply not watched.
+        /// The watchers are kept in components, so disposing the form stops them.
         /// </summary>
         private void AddWatcher(String path) {
             try {
                 FileSystemWatcher watcher = new FileSystemWatcher();
+                if (components == null) {
+                    components = new System.ComponentModel.Container();
+                }
+                components.Add(watcher);
                 watcher.Path = path;
                 Log.Add("watch " + path);
                 watcher.NotifyFilter = NotifyFilters.LastAccess
@@ -206,6 +213,11 @@ namespace XAdES {
 
             lock (watchLock) {
 
+                // Another event for the same file may have waited here while the user answered.
+                if (this.LastFileChecked==e.FullPath || !this.watch) {
+                    return;
+                }
+
                 XmlDocument xmlOutput = new XmlDocument();
 
                 try {
@@ -245,20 +257,26 @@ namespace XAdES {
                         // whatever the answer.
                         LastFileChecked = e.FullPath;
 
-                        // The topmost maximized owner keeps the question above the browser.
-                        DialogResult yesOrNo = MessageBox.Show(new Form() { WindowState = FormWindowState.Maximized, TopMost = true, TopLevel = true }, 
-                        "Wykryto podpisany plik w lokalizacji " + e.FullPath + ".\n\nCzy chcesz go automatycznie wczytać?",
-                          "Pytanie", 
-                          MessageBoxButtons.YesNo,
-                          MessageBoxIcon.Question);
+                        // The question and its result are handled on the form's thread. The
+                        // topmost maximized owner keeps the question above the browser.
+                        this.Invoke((MethodInvoker)delegate {
+                            DialogResult yesOrNo;
+                            using (Form owner = new Form() { WindowState = FormWindowState.Maximized, TopMost = true, TopLevel = true }) {
+                                yesOrNo = MessageBox.Show(owner, 
+                                "Wykryto podpisany plik w lokalizacji " + e.FullPath + ".\n\nCzy chcesz go automatycznie wczytać?",
+                                  "Pytanie", 
+                                  MessageBoxButtons.YesNo,
+                                  MessageBoxIcon.Question);
+                            }
 
-                        if (yesOrNo == DialogResult.Yes) {
-                            this.FileNameToLoad = e.FullPath;
-                            // Setting DialogResult on the modal form closes it, and ShowDialog
-                            // then returns OK.
-                            this.DialogResult = DialogResult.OK;
-                            this.watch = false;
-                        }
+                            if (yesOrNo == DialogResult.Yes) {
+                                this.FileNameToLoad = e.FullPath;
+                                // Setting DialogResult on the modal form closes it, and ShowDialog
+                                // then returns OK.
+                                this.DialogResult = DialogResult.OK;
+                                this.watch = false;
+                            }
+                        });
 
                     }
 
@@ -318,8 +336,9 @@ namespace XAdES {
             // A plain user close of the modal form arrives here with Cancel. A close that already
             // carries a chosen result is not questioned.
             if ((e.CloseReason == CloseReason.UserClosing) &&(DialogResult == DialogResult.Cancel)) {
-                DialogResult yesOrNo =
-                    MessageBox.Show(new Form() { WindowState = FormWindowState.Maximized, TopMost = true, TopLevel = true }, 
+                DialogResult yesOrNo;
+                using (Form owner = new Form() { WindowState = FormWindowState.Maximized, TopMost = true, TopLevel = true }) {
+                    yesOrNo = MessageBox.Show(owner, 
                         "Czy chcesz przerwać proces podpisywania?\n\n" + 
                         "Jeżeli przerwiesz proces podpisywania, będziesz musiał rozpocząć go od początku.\n\n" +
                         "Czy chcesz zamknąć okno?",
@@ -327,6 +346,7 @@ namespace XAdES {
                         MessageBoxButtons.YesNo, 
                         MessageBoxIcon.Question
                         );
+                }
                 if (yesOrNo == DialogResult.No) {
                     e.Cancel = true;
                 }
@@ -337,8 +357,10 @@ namespace XAdES {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Filter = "Dokument XML|*.xml|Wszystkie pliki|*.*";
             openFileDialog1.Title = "Wczytaj podpisany plik";
-            if (openFileDialog1.ShowDialog(new Form() { WindowState = FormWindowState.Maximized, TopMost = true, TopLevel = true }) == DialogResult.Cancel) {
-                return;
+            using (Form owner = new Form() { WindowState = FormWindowState.Maximized, TopMost = true, TopLevel = true }) {
+                if (openFileDialog1.ShowDialog(owner) == DialogResult.Cancel) {
+                    return;
+                }
             }
             if(openFileDialog1.FileName!=""){
                 this.FileNameToLoad = openFileDialog1.FileName;

@@ -73,6 +73,10 @@ namespace XAdES {
             // holding the signature.
             referenceElement.SetAttribute("URI",
                 xadesObject.idToDigest!="" ? "#"+xadesObject.idToDigest : "" );
+            // XAdES requires the reference to the signed properties to name their type.
+            if(_type==ReferenceType.SignedProperties){
+                referenceElement.SetAttribute("Type","http://uri.etsi.org/01903#SignedProperties");
+            }
             // The signature then stands inside what is digested, so the reference leaves it out.
             if(xadesObject.idToDigest==""){
                 AddXMLDSIGElement(AddXMLDSIGElement(referenceElement,"Transforms"),"Transform")

@@ -65,11 +65,13 @@ namespace BackEnd.Tests
         }
 
         // Makes an RSA certificate with its private key (by openssl) and returns the .pfx file, password "test".
-        public static string MakeCertificate(string dir, string subject, string serialHex)
+        // With issuerDir it is issued by the certificate made before in that folder, else self-signed.
+        public static string MakeCertificate(string dir, string subject, string serialHex, string issuerDir = null)
         {
             foreach(var command in new[]
             {
-                "req -x509 -newkey rsa:2048 -nodes -days 2 -keyout key.pem -out cert.pem -subj \"" + subject + "\" -set_serial 0x" + serialHex,
+                "req -x509 -newkey rsa:2048 -nodes -days 2 -keyout key.pem -out cert.pem -subj \"" + subject + "\" -set_serial 0x" + serialHex
+                    + (issuerDir == null ? "" : " -CA " + Quote(Path.Combine(issuerDir, "cert.pem")) + " -CAkey " + Quote(Path.Combine(issuerDir, "key.pem"))),
                 "pkcs12 -export -out cert.pfx -inkey key.pem -in cert.pem -passout pass:test -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1"
             })
                 Assert.Equal(0, Run(new ProcessStartInfo("openssl", command) { UseShellExecute = false, WorkingDirectory = dir, RedirectStandardOutput = true, RedirectStandardError = true }));
@@ -77,6 +79,15 @@ namespace BackEnd.Tests
         }
 
         static string Quote(string arg) => "\"" + arg + "\"";
+
+        // From another thread, presses Return in the window whose title matches once it shows; gives up after 30 s.
+        public static Thread PressReturnWhenShown(string titlePattern)
+        {
+            var thread = new Thread(() => Run(new ProcessStartInfo("timeout", "30 xdotool search --sync --onlyvisible --name \"" + titlePattern + "\" windowfocus --sync %1 key Return")
+                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true })) { IsBackground = true };
+            thread.Start();
+            return thread;
+        }
 
         // Starts a stand-in of stubs/ (built beside the tests) with its arguments and waits until its port answers.
         public static Process StartStub(string name, int port, params string[] args)

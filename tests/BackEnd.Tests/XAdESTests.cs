@@ -1,9 +1,12 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Numerics;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Text;
+using System.Threading;
+using System.Windows.Forms;
 using System.Xml;
 using XAdES;
 using Xunit;
@@ -64,6 +67,7 @@ namespace BackEnd.Tests
             var namespaces = Namespaces(signed);
             Assert.Equal("100", signed.SelectSingleNode("/ds:Signature/ds:Object[@Id='Dokument']", namespaces).InnerText);
             Assert.Equal("http://www.w3.org/2000/09/xmldsig#sha1", signed.SelectSingleNode("//ds:Reference/ds:DigestMethod/@Algorithm", namespaces).Value);
+            Assert.Equal("http://uri.etsi.org/01903#SignedProperties", signed.SelectSingleNode("//ds:Reference[@URI='#SignedProperties']/@Type", namespaces)?.Value);
             Assert.Matches(@"^\d{4}-\d\d-\d\dT\d\d:\d\d:\d\dZ$", signed.SelectSingleNode("//xades:SigningTime", namespaces).InnerText);
             Assert.Equal(new BigInteger(0x9F2E3D).ToString(), signed.SelectSingleNode("//xades:IssuerSerial/ds:X509SerialNumber", namespaces).InnerText);
             Assert.True(ExtUtils.Misc.requiresFailFast);
@@ -110,6 +114,74 @@ namespace BackEnd.Tests
             var reloaded = new XmlDocument { PreserveWhitespace = true };
             reloaded.Load(saved);
             CheckedSignature(reloaded);
+        }
+
+        // The picker as Sign shows it: the user's certificates named by their subject; an empty selection is no choice.
+        [Fact]
+        public void PickerNamesCertificatesBySubjectAndTakesAnEmptySelection()
+        {
+            var issuerDir = Tools.TempDir();
+            Tools.MakeCertificate(issuerDir, "/CN=Centrum Testowe", "01");
+            var issued = new X509Certificate2(new X509Certificate2(Tools.MakeCertificate(Tools.TempDir(), "/CN=Anna Nowak/O=Biuro Testowe", "02", issuerDir), "test").RawData);
+            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(issued);
+            try
+            {
+                using (var dialog = new SelectCertificate(false, null))
+                {
+                    var list = dialog.Controls.OfType<ListView>().Single();
+                    Assert.Equal("Anna Nowak", list.Items.Cast<ListViewItem>().Single(item => item.SubItems[1].Text == "Biuro Testowe").Text);
+
+                    dialog.Show();
+                    list.SelectedItems.Clear();
+                    dialog.Controls.OfType<CheckBox>().Single().Checked = true;
+                    list.SelectedItems.Clear();
+                    dialog.Controls.OfType<Button>().Single(button => button.Text == "Wybierz").PerformClick();
+                    Assert.Null(dialog.SelectedCertificate);
+                }
+            }
+            finally
+            {
+                store.Remove(issued);
+                store.Close();
+            }
+        }
+
+        // A saved altSign file without a birth date prefills the form, which starts at today; OK adds the data and saves them back.
+        [Fact]
+        public void AuthorisingDataArePrefilledAddedAndSaved()
+        {
+            var altSign = Path.Combine(Tools.TempDir(), "altsign.xml");
+            File.WriteAllText(altSign, "<altSign prefer=\"PESEL\" NIP=\"1234563218\" PESEL=\"80010112345\" name=\"Jan\" surname=\"Kowalski\" amount=\"1 234,5\"/>");
+            var accept = Tools.PressReturnWhenShown("^Dane autoryzuj");
+            var sign = new Sign();
+            sign.SetContent(Load(PlainContent));
+            var signed = sign.SignDocument("deklaracja.xml", "Dokument", "Signature", "SignedProperties", "SignatureValue", SignMethod.ForceData, altSign, altSign);
+            accept.Join();
+
+            var today = DateTime.Today.ToString("yyyy-MM-dd");
+            Assert.Equal(new[] { "PESEL:80010112345", "ImiePierwsze:Jan", "Nazwisko:Kowalski", "DataUrodzenia:" + today, "Kwota:1234.50" },
+                signed.DocumentElement["podp:DaneAutoryzujace"].ChildNodes.Cast<XmlNode>().Select(node => node.LocalName + ":" + node.InnerText));
+            Assert.Equal(today, Load(File.ReadAllText(altSign)).DocumentElement.GetAttribute("birthDate"));
+        }
+
+        // The watcher dialog watches the metadata file's folder only while it lives: once disposed, a signed file appearing there is not taken up.
+        [Fact]
+        public void DisposedWatcherDialogTakesUpNoFile()
+        {
+            var dir = Tools.TempDir();
+            var metadata = Path.Combine(dir, "do-podpisu.xml");
+            File.WriteAllText(metadata, "<Deklaracja><HashValue algorithm=\"SHA-256\">c2hhMjU2</HashValue></Deklaracja>");
+            // The dialog opens the trusted-profile page at start; where that fails, its message box is closed.
+            Tools.PressReturnWhenShown("^Niepowodzenie$");
+            var dialog = new SignWithExternalInfo { MetaDataFile = metadata };
+            dialog.InitFileWatcher();
+            dialog.Dispose();
+
+            SignContent(sign => sign.SetContent(Load(File.ReadAllText(metadata)))).Save(Path.Combine(dir, "podpisany.xml"));
+            Thread.Sleep(2500);
+            Assert.Null(dialog.LastFileChecked);
         }
 
         [Fact]
