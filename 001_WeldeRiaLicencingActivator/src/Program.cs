@@ -54,7 +54,7 @@ namespace WeldeRia.Licencing.Activator
                         // Double quotes in the reply are escaped so they cannot close the quoted
                         // message field of the record.
                         if(result != null)
-                            result = result.Replace('"'.ToString(), "\\\"");
+                            result = result.Replace("\"", "\\\"");
                         result = "{ status: \"OK\", message: \"" + result + "\" }";
                     }
                     catch(WebException ex)
@@ -68,7 +68,7 @@ namespace WeldeRia.Licencing.Activator
                         using(var streamReader = new StreamReader(response.GetResponseStream()))
                             result = streamReader.ReadToEnd();
                         if(result != null)
-                            result = result.Replace('"'.ToString(), "\\\"");
+                            result = result.Replace("\"", "\\\"");
                         // Only 500, 503 and 400 get their own message kind. Any other status
                         // becomes unknownError, and the body is still kept in details.
                         switch(response.StatusCode)
@@ -94,7 +94,7 @@ namespace WeldeRia.Licencing.Activator
                     // to carry a less specific text.
                     result = exception.GetBaseException().Message;
                     if(result != null)
-                        result = result.Replace('"'.ToString(), "\\\"");
+                        result = result.Replace("\"", "\\\"");
                     result = "{ status: \"Error\", message: \"" + result + "\" }";
                 }
                 // Every path through the request handling assigns a record before this point,
