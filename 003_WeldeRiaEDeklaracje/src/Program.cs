@@ -22,7 +22,6 @@ namespace WeldeRia.EDeklaracje
             string fileNameOut = "";
             int baseIndex = 0;
             bool doDiagnostic = false;
-            bool diagin = false;
 
             // Options must come before the file names. The first argument that is not an option
             // ends parsing, and -help exits at once without running anything.
@@ -63,7 +62,7 @@ namespace WeldeRia.EDeklaracje
 
             // The two arguments after the options are the input and output files. Any further
             // arguments are ignored.
-            if ( args.Length >= baseIndex + 1 ) fileNameIn = args[baseIndex + 0];
+            if ( args.Length >= baseIndex + 1 ) fileNameIn = args[baseIndex];
             if ( args.Length >= baseIndex + 2 ) fileNameOut = args[baseIndex + 1];
 
             GateServiceDispatcherResult result;
@@ -75,7 +74,6 @@ namespace WeldeRia.EDeklaracje
             {
                 doDiagnostic = true;
                 diagnostic = true;
-                diagin = true;
 
                 fileNameIn = "DiagIn.xml";
                 fileNameOut = "DiagOut.xml";

@@ -146,7 +146,6 @@ namespace WeldeRia.EDeklaracje.Ubd
         {
             DataContractSerializer serializer = new DataContractSerializer(typeof(T));
             StringBuilder strbuilder = new StringBuilder();
-            string objSerialized;
 
             // The serializer output is reparsed into a DOM so that an XmlNodeReader can feed it to
             // CreateMessage as the body.
@@ -154,10 +153,9 @@ namespace WeldeRia.EDeklaracje.Ubd
             {
                 serializer.WriteObject(writer, @object);
             }
-            objSerialized = strbuilder.ToString();
 
             XmlDocument xdoc = new XmlDocument();
-            xdoc.LoadXml(objSerialized);
+            xdoc.LoadXml(strbuilder.ToString());
 
             // A null action means no SOAP action is taken from this message.
             message = Message.CreateMessage(MessageVersion.Soap11, null, new XmlNodeReader(xdoc.DocumentElement));
@@ -254,12 +252,8 @@ namespace WeldeRia.EDeklaracje.Ubd
 
         private TResponse Send<TRequest, TResponse>(TRequest request)
         {
-            Message message = new UbdMessage<TRequest>(request);
             // A new channel is created for every call.
-            Message msg = Exchange(message);
-            TResponse body = msg.GetBody<TResponse>();
-
-            return body;
+            return Exchange(new UbdMessage<TRequest>(request)).GetBody<TResponse>();
         }
 
         /// <summary>
