@@ -92,9 +92,7 @@ namespace ShoperApi {
                 if (Globals.lastWebException != null)
 				{
                     HttpWebResponse response = (HttpWebResponse)Globals.lastWebException.Response;
-                    HttpStatusCode statusCodeValue = response.StatusCode;
-                    int statusCodeInt = (int)statusCodeValue;
-                    *statusCode = statusCodeInt;
+                    *statusCode = (int)response.StatusCode;
                     return 0;
                 }
                 else
@@ -110,19 +108,14 @@ namespace ShoperApi {
 
         internal static unsafe int Login(sbyte* shopUrl, sbyte* userLogin, sbyte* password, int* result)
 		{
-            string login = null;
-            string passwordString = null;
-            AuthResponse response = null;
-            WebException webException = null;
-            Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
 			{
-                login = new string(userLogin);
-                passwordString = new string(password);
+                string login = new string(userLogin);
+                string passwordString = new string(password);
                 Globals.Instance.ShopUrl = new string(shopUrl);
-                response = Globals.Instance.Authorize(login, passwordString);
+                AuthResponse response = Globals.Instance.Authorize(login, passwordString);
                 if (response == null) // Login and password are incorrect.
                 {
                     *result = 0;
@@ -136,42 +129,32 @@ namespace ShoperApi {
             }
             catch (WebException wex)
 			{
-                webException = wex;
-                Globals.lastWebException = webException;
+                Globals.lastWebException = wex;
                 return 4;
             }
             catch (Exception exc)
             {
-                exception = exc;
-                Globals.lastException = exception;
+                Globals.lastException = exc;
                 return 1;
             }
         }
 
 		internal static unsafe int GetOrders(int pageNumber, int pageSize, int* count, int* pageCount, int* pages, sbyte* sortOrder, int statusId, sbyte* filterField, sbyte* filterOperator, sbyte* filterValue)
 		{
-			string sortOrderString = null;
-			string filterFieldString = null;
-			string filterOperatorString = null;
-			string filterValueString = null;
-			FilterQuery filterQuery = null;
-			PageResponse<Order> ordersPage = null;
-			WebException webException = null;
-			Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
 			{
-				sortOrderString = new string(sortOrder);
-                filterFieldString = new string(filterField);
-                filterOperatorString = new string(filterOperator);
-                filterValueString = new string(filterValue);
-                filterQuery = new FilterQuery();
+				string sortOrderString = new string(sortOrder);
+                string filterFieldString = new string(filterField);
+                string filterOperatorString = new string(filterOperator);
+                string filterValueString = new string(filterValue);
+                FilterQuery filterQuery = new FilterQuery();
                 if (!string.IsNullOrEmpty(filterFieldString) && !string.IsNullOrEmpty(filterValueString))
                 {
                     filterQuery.Filters.Add(new Filter(filterFieldString, filterOperatorString, filterValueString));
                 }
-                ordersPage = Globals.Instance.GetOrders(new PageQuery(pageNumber, pageSize, sortOrderString), filterQuery, statusId);
+                PageResponse<Order> ordersPage = Globals.Instance.GetOrders(new PageQuery(pageNumber, pageSize, sortOrderString), filterQuery, statusId);
 				*count = ordersPage.Count;
 				*pageCount = ordersPage.List.Length;
 				*pages = ordersPage.Pages;
@@ -182,30 +165,25 @@ namespace ShoperApi {
 			}
 			catch (WebException wex)
 			{
-				webException = wex;
-				Globals.lastWebException = webException;
+				Globals.lastWebException = wex;
                 return 4;
 			}
 			catch (Exception exc)
 			{
-				exception = exc;
-                Globals.lastException = exception;
+				Globals.lastException = exc;
                 return 1;
 			}
         }
 
         internal static unsafe int ReadOrder(int index, int* orderId, sbyte* date, sbyte* deliveryDate, int* statusId, int* sum, int* shippingCost, sbyte* email, sbyte* notes, int* paid, int* totalProducts)
 		{
-            Order order = null;
-            WebException webException = null;
-            Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
 			{
                 if (index >= 0 && index < Globals.Orders.Length)
 				{
-                    order = Globals.Orders[index];
+                    Order order = Globals.Orders[index];
 
                     *orderId = order.OrderId;
                     ExportString(order.Date, date);
@@ -229,22 +207,18 @@ namespace ShoperApi {
             }
             catch (WebException wex)
 			{
-                webException = wex;
-                Globals.lastWebException = webException;
+                Globals.lastWebException = wex;
                 return 4;
             }
             catch (Exception exc)
             {
-                exception = exc;
-                Globals.lastException = exception;
+                Globals.lastException = exc;
                 return 1;
             }
         }
 
         internal static int SetOrderBillingAddress()
 		{
-            WebException webException = null;
-            Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
@@ -262,14 +236,12 @@ namespace ShoperApi {
             }
             catch (WebException wex)
             {
-                webException = wex;
-                Globals.lastWebException = webException;
+                Globals.lastWebException = wex;
                 return 4;
             }
             catch (Exception exc)
             {
-                exception = exc;
-                Globals.lastException = exception;
+                Globals.lastException = exc;
                 return 1;
             }
             return 0;
@@ -277,8 +249,6 @@ namespace ShoperApi {
 
         internal static int SetOrderDeliveryAddress()
         {
-            WebException webException = null;
-            Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
@@ -296,14 +266,12 @@ namespace ShoperApi {
             }
             catch (WebException wex)
             {
-                webException = wex;
-                Globals.lastWebException = webException;
+                Globals.lastWebException = wex;
                 return 4;
             }
             catch (Exception exc)
             {
-                exception = exc;
-                Globals.lastException = exception;
+                Globals.lastException = exc;
                 return 1;
             }
             return 0;
@@ -311,16 +279,13 @@ namespace ShoperApi {
 
         internal static unsafe int ReadOrderAddress(sbyte* city, sbyte* company, sbyte* country, sbyte* firstName, sbyte* lastName, sbyte* taxIdentificationNumber, sbyte* phone, sbyte* postcode, sbyte* street1, sbyte* street2, int* type)
         {
-            Address address = null;
-            WebException webException = null;
-            Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
             {
                 if (Globals.OrderAddress != null)
                 {
-                    address = Globals.OrderAddress;
+                    Address address = Globals.OrderAddress;
 
                     ExportString(address.City, city);
                     ExportString(address.Company, company);
@@ -343,28 +308,23 @@ namespace ShoperApi {
             }
             catch (WebException wex)
             {
-                webException = wex;
-                Globals.lastWebException = webException;
+                Globals.lastWebException = wex;
                 return 4;
             }
             catch (Exception exc)
             {
-                exception = exc;
-                Globals.lastException = exception;
+                Globals.lastException = exc;
                 return 1;
             }
         }
 
         internal static unsafe int GetOrderProducts(int orderId, int pageNumber, int pageSize, int* count, int* pageCount, int* pages)
         {
-            PageResponse<OrderProduct> productsPage = null;
-            WebException webException = null;
-            Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
             {
-                productsPage = Globals.Instance.GetOrderProducts(orderId, new PageQuery(pageNumber, pageSize));
+                PageResponse<OrderProduct> productsPage = Globals.Instance.GetOrderProducts(orderId, new PageQuery(pageNumber, pageSize));
                 *count = productsPage.Count;
                 *pageCount = productsPage.List.Length;
                 *pages = productsPage.Pages;
@@ -375,30 +335,25 @@ namespace ShoperApi {
             }
             catch (WebException wex)
             {
-                webException = wex;
-                Globals.lastWebException = webException;
+                Globals.lastWebException = wex;
                 return 4;
             }
             catch (Exception exc)
             {
-                exception = exc;
-                Globals.lastException = exception;
+                Globals.lastException = exc;
                 return 1;
             }
         }
 
         internal static unsafe int ReadOrderProduct(int index, int* price, int* discountPerc, int* quantity, sbyte* name, sbyte* code, sbyte* tax, int* taxValue, sbyte* unit, sbyte* option)
         {
-            OrderProduct product = null;
-            WebException webException = null;
-            Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
             {
                 if (index >= 0 && index < Globals.OrderProducts.Length)
                 {
-                    product = Globals.OrderProducts[index];
+                    OrderProduct product = Globals.OrderProducts[index];
                     Globals.OrderProduct = product;
 
                     *price = (int)(product.Price * 100d + 0.5);
@@ -420,28 +375,23 @@ namespace ShoperApi {
             }
             catch (WebException wex)
             {
-                webException = wex;
-                Globals.lastWebException = webException;
+                Globals.lastWebException = wex;
                 return 4;
             }
             catch (Exception exc)
             {
-                exception = exc;
-                Globals.lastException = exception;
+                Globals.lastException = exc;
                 return 1;
             }
         }
 
         internal static unsafe int GetStatuses(int pageNumber, int pageSize, int* count, int* pageCount, int* pages)
         {
-            PageResponse<Status> statusesPage = null;
-            WebException webException = null;
-            Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
             {
-                statusesPage = Globals.Instance.GetStatuses(new PageQuery(pageNumber, pageSize));
+                PageResponse<Status> statusesPage = Globals.Instance.GetStatuses(new PageQuery(pageNumber, pageSize));
                 *count = statusesPage.Count;
                 *pageCount = statusesPage.List.Length;
                 *pages = statusesPage.Pages;
@@ -452,30 +402,25 @@ namespace ShoperApi {
             }
             catch (WebException wex)
             {
-                webException = wex;
-                Globals.lastWebException = webException;
+                Globals.lastWebException = wex;
                 return 4;
             }
             catch (Exception exc)
             {
-                exception = exc;
-                Globals.lastException = exception;
+                Globals.lastException = exc;
                 return 1;
             }
         }
 
         internal static unsafe int ReadStatus(int index, int* statusId, int* active, int* @default, sbyte* color, int* type, int* emailChange, int* order, sbyte* name)
         {
-            Status status = null;
-            WebException webException = null;
-            Exception exception = null;
             Globals.lastException = null;
             Globals.lastWebException = null;
             try
             {
                 if (index >= 0 && index < Globals.Statuses.Length)
                 {
-                    status = Globals.Statuses[index];
+                    Status status = Globals.Statuses[index];
 
                     *statusId = status.StatusId;
                     *active = status.Active;
@@ -495,14 +440,12 @@ namespace ShoperApi {
             }
             catch (WebException wex)
             {
-                webException = wex;
-                Globals.lastWebException = webException;
+                Globals.lastWebException = wex;
                 return 4;
             }
             catch (Exception exc)
             {
-                exception = exc;
-                Globals.lastException = exception;
+                Globals.lastException = exc;
                 return 1;
             }
         }
