@@ -164,9 +164,9 @@ namespace SendMail
              Password              = pc.DecodePassword(Password);
          }
 
-         foreach(var node in root.SelectNodes("attach"))
+         foreach(XmlNode node in root.SelectNodes("attach"))
          {
-             var file = ((XmlNode) node).Attributes["filename"].Value;
+             var file = node.Attributes["filename"].Value;
              Attachments.Add(file);
          }
 
@@ -183,8 +183,8 @@ namespace SendMail
       /// <returns>string - przetłumaczony tekst.</returns>
       private string Translate(string text)
       {
-         text = text.Replace("&#xA;", System.Convert.ToChar(0x0A).ToString());
-         text = text.Replace("&#xD;", System.Convert.ToChar(0x0D).ToString());
+         text = text.Replace("&#xA;", "\n");
+         text = text.Replace("&#xD;", "\r");
          text = text.Replace("&quot;", "\"");
          text = text.Replace("&lt;", "<");
          text = text.Replace("&gt;", ">");
