@@ -40,7 +40,7 @@ namespace XAdES
         private byte[] Hash(HashWhat _hashWhat, string _id, NamespaceInfo[] _addNamespaces)
         {
             Log.Add("    - utworz dokument");
-            XmlDocument test = new XmlDocument();
+            XmlDocument hashedDocument = new XmlDocument();
             XmlElement toHash = null;
             if (_id != "")
             {
@@ -75,9 +75,9 @@ namespace XAdES
             {
                 Log.Add("    - zaimportuj");
                 Log.Add(toHash.OuterXml);
-                XmlElement imported = (XmlElement)test.ImportNode(toHash, true);
+                XmlElement imported = (XmlElement)hashedDocument.ImportNode(toHash, true);
                 Log.Add("    - dodaj zaimportowany");
-                test.AppendChild(imported);
+                hashedDocument.AppendChild(imported);
                 if (_addNamespaces != null)
                 {
                     Log.Add("    - dodaj namespacey");
@@ -90,7 +90,7 @@ namespace XAdES
 
                 Log.Add("    - wczytaj do zdigestowania");
                 Log.Add(imported.OuterXml);
-                transform.LoadInput(test);
+                transform.LoadInput(hashedDocument);
                 Log.Add("    - transformuj");
                 System.IO.MemoryStream stream = (System.IO.MemoryStream)transform.GetOutput();
 

@@ -77,14 +77,14 @@ namespace XAdES
                 if (this.qualifyingProperties != null)
                     this.AppendToDocument(this.qualifyingProperties);
 
-                foreach (Object xmldocument in this.objects)
-                    this.AppendToDocument(xmldocument);
+                foreach (Object xadesObject in this.objects)
+                    this.AppendToDocument(xadesObject);
             }
             else
             {
-                foreach (Object xmldocument in this.objects)
+                foreach (Object xadesObject in this.objects)
                 {
-                    XmlElement obj = (XmlElement)this.document.ImportNode(xmldocument.document.DocumentElement, true);
+                    XmlElement obj = (XmlElement)this.document.ImportNode(xadesObject.document.DocumentElement, true);
                     this.RemoveAttributeIn(obj, "xmlns:ds");
                     XmlElement signingElement = (XmlElement)this.document.AppendChild(obj);
 

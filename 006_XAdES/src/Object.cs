@@ -47,15 +47,15 @@ namespace XAdES
 
         public void AddContent(XmlNode _node)
         {
-            XmlNode _nde = document.ImportNode(_node, true);
+            XmlNode imported = document.ImportNode(_node, true);
 
             if (forEnveloping)
             {
                 document.DocumentElement.SetAttribute("MimeType", this.mimeType);
-                document.DocumentElement.AppendChild(_nde);
+                document.DocumentElement.AppendChild(imported);
             }
             else
-                document.AppendChild(_nde);
+                document.AppendChild(imported);
         }
         public void AddContent(string content)
         {

@@ -119,8 +119,8 @@ namespace XAdES
 			bool found = false;
 			foreach (X509Certificate2 cert in Certificates)
 			{
-				string one = cert != null ? cert.Subject : "";
-				if (CertSubject == one)
+				string subject = cert != null ? cert.Subject : "";
+				if (CertSubject == subject)
 				{
 					CertificateList.Items[i].Focused = true;
 					CertificateList.Items[i].Selected = true;
@@ -177,31 +177,31 @@ namespace XAdES
 					}
 
 					X500DistinguishedName distinguishedName = new X500DistinguishedName(cert.SubjectName);
-					string str1 = distinguishedName.Name;
+					string organization = distinguishedName.Name;
 					// Takes the text after the first "O=" up to the next comma as the organisation
 					// column. A quoted value containing a comma is cut short, and an "O=" inside
 					// another attribute also matches.
-					int Opos = str1.IndexOf("O=");
-					if (Opos >= 0)
+					int organizationStart = organization.IndexOf("O=");
+					if (organizationStart >= 0)
 					{
-						Opos += 2;
-						int OEndPos = str1.IndexOf(",", Opos);
+						organizationStart += 2;
+						int organizationEnd = organization.IndexOf(",", organizationStart);
 
-						if (OEndPos >= 0)
+						if (organizationEnd >= 0)
 						{
-							str1 = str1.Substring(Opos, OEndPos - Opos);
+							organization = organization.Substring(organizationStart, organizationEnd - organizationStart);
 						}
 						else
-							str1 = str1.Substring(Opos);
+							organization = organization.Substring(organizationStart);
 					}
 					else
-						str1 = "";
+						organization = "";
 
 					CertificateList.Items.Add(
 						new ListViewItem(
 						new string[] {
 						friendlyName,
-						str1,
+						organization,
 						certEndDate.ToShortDateString() }
 					));
 				}

@@ -127,7 +127,7 @@ namespace XAdES
 			signedWithExternal = false;
 
 			bool useDialog = false;
-			Form someSignDialog = null;
+			Form howToSignDialog = null;
 
 			switch (signMethod)
 			{
@@ -140,31 +140,31 @@ namespace XAdES
 						{
 							// fileNameAltSign must not be null here; its Length is read directly.
 							if (fileNameAltSign.Length == 0)
-								someSignDialog = new HowToSignQE(pureExternal);
+								howToSignDialog = new HowToSignQE(pureExternal);
 							else
-								someSignDialog = new HowToSignQAE(pureExternal);
+								howToSignDialog = new HowToSignQAE(pureExternal);
 						}
 						else if (fileNameAltSign.Length > 0)
 						{
-							someSignDialog = new HowToSignQA();
+							howToSignDialog = new HowToSignQA();
 						}
 					}
 
-					if (someSignDialog != null)
+					if (howToSignDialog != null)
 					{
-						someSignDialog.ShowDialog(new Form {
+						howToSignDialog.ShowDialog(new Form {
 							WindowState = FormWindowState.Maximized,
 							TopMost = true,
 							TopLevel = true
 						});
 
-						if (someSignDialog.DialogResult == DialogResult.No)
+						if (howToSignDialog.DialogResult == DialogResult.No)
 						{
 							signedWithExternal = true;
 							return SignWithExternal(defaultFileName, pureExternal);
 						}
 
-						if (someSignDialog.DialogResult == DialogResult.Cancel)
+						if (howToSignDialog.DialogResult == DialogResult.Cancel)
 						{
 							useDialog = true;
 						}
@@ -180,7 +180,7 @@ namespace XAdES
 
 			if (useDialog)
 			{
-				SignData testNewSignDialog = new SignData();
+				SignData signDataDialog = new SignData();
 				string fl_nip, fl_pesel, fl_name, fl_surname;
 				fl_nip = "";
 				fl_pesel = "";
@@ -226,25 +226,25 @@ namespace XAdES
 						ExtUtils.Log.Add(e, "alt sign");
 					}
 				}
-				testNewSignDialog.NIP.Text = fl_nip;
-				testNewSignDialog.PESEL.Text = fl_pesel;
-				testNewSignDialog.name.Text = fl_name;
-				testNewSignDialog.surname.Text = fl_surname;
-				testNewSignDialog.amount.Text = fl_amount;
-				testNewSignDialog.birthDate.Value = fl_bthDate;
+				signDataDialog.NIP.Text = fl_nip;
+				signDataDialog.PESEL.Text = fl_pesel;
+				signDataDialog.name.Text = fl_name;
+				signDataDialog.surname.Text = fl_surname;
+				signDataDialog.amount.Text = fl_amount;
+				signDataDialog.birthDate.Value = fl_bthDate;
 
-				if (testNewSignDialog.ShowDialog(new Form {
+				if (signDataDialog.ShowDialog(new Form {
 					WindowState = FormWindowState.Maximized,
 					TopMost = true,
 					TopLevel = true
 				}) == DialogResult.OK)
 				{
-					fl_nip = testNewSignDialog.NIP.Text;
-					fl_pesel = testNewSignDialog.PESEL.Text;
-					fl_name = testNewSignDialog.name.Text;
-					fl_surname = testNewSignDialog.surname.Text;
-					fl_amount = testNewSignDialog.amount.Text;
-					fl_bthDate = testNewSignDialog.birthDate.Value;
+					fl_nip = signDataDialog.NIP.Text;
+					fl_pesel = signDataDialog.PESEL.Text;
+					fl_name = signDataDialog.name.Text;
+					fl_surname = signDataDialog.surname.Text;
+					fl_amount = signDataDialog.amount.Text;
+					fl_bthDate = signDataDialog.birthDate.Value;
 
 					// Saves what the user entered so it can prefill the form next time, with the
 					// birth date in the same yyyy-MM-dd form that is read back.
@@ -265,21 +265,21 @@ namespace XAdES
 
 					XmlDocument newDoc = new XmlDocument();
 
-					XmlNode letApplicationSigActualNode;
+					XmlElement rootNode;
 					// Skips one leading non-element node, for example an XML declaration, to reach
 					// the root. Only one such node is skipped.
 					if (xmlDocContent.FirstChild.GetType() == typeof(XmlElement))
 					{
-						letApplicationSigActualNode = ((XmlElement)newDoc.ImportNode(xmlDocContent.FirstChild, true));
+						rootNode = ((XmlElement)newDoc.ImportNode(xmlDocContent.FirstChild, true));
 					}
 					else
 					{
-						letApplicationSigActualNode = ((XmlElement)newDoc.ImportNode(xmlDocContent.FirstChild.NextSibling, true));
+						rootNode = ((XmlElement)newDoc.ImportNode(xmlDocContent.FirstChild.NextSibling, true));
 					}
-					newDoc.AppendChild(letApplicationSigActualNode);
+					newDoc.AppendChild(rootNode);
 
 					XmlElement newDaneAutoryzujace = AddElementTo(
-						newDoc, (XmlElement)letApplicationSigActualNode,
+						newDoc, rootNode,
 						"podp", "DaneAutoryzujace",
 						"http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/"
 					);
@@ -356,11 +356,11 @@ namespace XAdES
 			ExtUtils.Log.Add("Wybor certyfikatu");
 
 			// A certificate passed in by the caller skips the picker and its warnings.
-			X509Certificate2 m_certificate = _certificate != null ? _certificate : SelectCertificate();
+			X509Certificate2 certificate = _certificate ?? SelectCertificate();
 
 			ExtUtils.Log.Add("Dokonano wyboru certyfikatu");
 
-			if (m_certificate == null || !m_certificate.HasPrivateKey)
+			if (certificate == null || !certificate.HasPrivateKey)
 			{
 				ExtUtils.Log.Add("Certyfikat lub klucz prywatny nie istnieje");
 				MessageBox.Show("Błąd podczas pobierania kontekstu klucza prywatnego.\n\nNależy ponownie zarejestrować certyfikat w systemie Windows.",
@@ -372,14 +372,14 @@ namespace XAdES
 
 			// Certificates whose issuer name contains this text turn on a global fail-fast flag,
 			// and that flag is never reset here.
-			if (m_certificate.IssuerName.Name.ToLower().Contains("eurocert") || m_certificate.IssuerName.Name.ToLower().Contains("euro cert"))
+			if (certificate.IssuerName.Name.ToLower().Contains("eurocert") || certificate.IssuerName.Name.ToLower().Contains("euro cert"))
 			{
 				ExtUtils.Log.Add("special case, will fail fast");
 				ExtUtils.Misc.requiresFailFast = true;
 			}
 
 			ExtUtils.Log.Add("Certyfikat istnieje");
-			ExtUtils.Log.Add(" - " + m_certificate.Subject);
+			ExtUtils.Log.Add(" - " + certificate.Subject);
 
 			// Forcing SHA256 overrides the allow option; with neither set, the default reset at
 			// the start stays in effect.
@@ -391,39 +391,39 @@ namespace XAdES
 			else if (allowSigningWithSHA256)
 			{
 				ExtUtils.Log.Add(" - allow SHA256?");
-				Hashing.SetHashAlgorithmToMatchCertificate(m_certificate);
+				Hashing.SetHashAlgorithmToMatchCertificate(certificate);
 			}
 
 			ExtUtils.Log.Add("Stworz XAdES");
-			Object object1 = new Object(_enveloping);
+			Object xadesObject = new Object(_enveloping);
 
 			if (xmlDocContent != null)
 			{
-				object1.AddContent(xmlDocContent.DocumentElement);
+				xadesObject.AddContent(xmlDocContent.DocumentElement);
 			}
 			else
 			{
-				object1.AddContent(stringContent);
+				xadesObject.AddContent(stringContent);
 			}
 
 			// An enveloping signature gives the content the id and digests it by that id.
 			// Otherwise documentId is only referenced.
 			if (_enveloping)
 			{
-				object1.SetId(documentId);
-				object1.SetIdToDigest(documentId);
+				xadesObject.SetId(documentId);
+				xadesObject.SetIdToDigest(documentId);
 			}
 			else
 			{
-				object1.SetRefId(documentId);
+				xadesObject.SetRefId(documentId);
 			}
 
 			ExtUtils.Log.Add("Stworzono XAdES");
 			Document document = new Document(signatureId, signedPropertiesId, signatureValueId, _enveloping);
 			ExtUtils.Log.Add("Dodano dokument do XAdESa");
-			document.AddObject(object1);
+			document.AddObject(xadesObject);
 			ExtUtils.Log.Add("Rozpocznij podpisywanie dokumentu");
-			if (!document.Sign(m_certificate))
+			if (!document.Sign(certificate))
 			{
 				ExtUtils.Log.Add("Nie udalo sie podpisac dokumentu");
 				return null;
@@ -464,14 +464,12 @@ namespace XAdES
 			saveFileDialog.Title = "Zapisz plik metadanych do podpisu";
 			saveFileDialog.FileName = defaultFileName;
 
-			DialogResult zpisDialogResult;
-
 			XmlDocument resultDoc;
-			if ((zpisDialogResult = saveFileDialog.ShowDialog(new Form {
+			if (saveFileDialog.ShowDialog(new Form {
 				WindowState = FormWindowState.Maximized,
 				TopMost = true,
 				TopLevel = true
-			})) == DialogResult.OK && !String.IsNullOrEmpty(saveFileDialog.FileName))
+			}) == DialogResult.OK && !String.IsNullOrEmpty(saveFileDialog.FileName))
 			{
 				using (ExternalSignData esd = new ExternalSignData(saveFileDialog.FileName, xmlDocContent, pureExternal))
 				{
@@ -521,14 +519,13 @@ namespace XAdES
 						openFileDialog.Filter = "Dokument XML|*.xml|Wszystkie pliki|*.*";
 						openFileDialog.Title = "Wczytaj podpisany plik";
 
-						DialogResult docDialogResult;
-						loadDialogResult = (docDialogResult = openFileDialog.ShowDialog(new Form
+						loadDialogResult = openFileDialog.ShowDialog(new Form
 						{
 							WindowState = FormWindowState.Maximized,
 							TopMost = true,
 							TopLevel = true
-						})) == DialogResult.OK;
-						if (docDialogResult == DialogResult.OK)
+						}) == DialogResult.OK;
+						if (loadDialogResult)
 						{
 							loadFileName = openFileDialog.FileName;
 						}

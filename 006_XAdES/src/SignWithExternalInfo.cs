@@ -93,10 +93,10 @@ namespace XAdES {
 
                 XmlDsigC14NTransform c14n = new XmlDsigC14NTransform();
                 c14n.LoadInput(xmlDoc);
-                MemoryStream cannonicalForm =
+                MemoryStream canonicalForm =
                     (MemoryStream)(c14n.GetOutput());
 
-                inputXmlDoc.Load(cannonicalForm);
+                inputXmlDoc.Load(canonicalForm);
 
             } catch (Exception e) {
                 Log.Add(e);
@@ -180,16 +180,16 @@ namespace XAdES {
                 return;
             }
 
-                        if (e.FullPath.ToLower().EndsWith(".log")) {
+            if (e.FullPath.ToLower().EndsWith(".log")) {
                 return;
             }
 
 
-                        if (e.FullPath.ToLower().EndsWith(".pf")) {
+            if (e.FullPath.ToLower().EndsWith(".pf")) {
                 return;
             }
 
-                                    if (e.FullPath.ToLower().EndsWith(".tmp")) {
+            if (e.FullPath.ToLower().EndsWith(".tmp")) {
                 return;
             }
             
@@ -233,9 +233,9 @@ namespace XAdES {
 
                     c14n = new XmlDsigC14NTransform();
                     c14n.LoadInput(xmlDoc);
-                    using(MemoryStream cannonicalForm =
+                    using(MemoryStream canonicalForm =
                             (MemoryStream)(c14n.GetOutput()))
-                        xmlOutput.Load(cannonicalForm);
+                        xmlOutput.Load(canonicalForm);
 
                     string xmlOutputAsString = xmlOutput.OuterXml;
                     // A file without the marker or the closing tag throws in Substring and is
@@ -298,10 +298,10 @@ namespace XAdES {
         }
 
         private void LoadSigned_DragDrop(object sender, DragEventArgs e) {
-            string[] s = ((string[])e.Data.GetData(DataFormats.FileDrop));
-            if (s.Count() > 0) {
+            string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
+            if (files.Length > 0) {
                 // Only the first dropped file is used.
-                FileNameToLoad = s[0];
+                FileNameToLoad = files[0];
                 DialogResult = DialogResult.OK;
             }
         }
